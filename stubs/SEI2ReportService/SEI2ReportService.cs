@@ -1,6 +1,7 @@
 // Stand-in for the SEI2 report service: ISEI2Report, answered from the service's own state in memory.
 // The Task-based operations of the generated contract answer as their synchronous twins.
 using System;
+using System.IO;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using SEI2.TestConsole.SEI2ReportProxy;
@@ -11,11 +12,15 @@ namespace SEI2ReportService
     public class SEI2ReportService : ISEI2Report
     {
         private readonly SchemaStore schemas = new SchemaStore();
+        private readonly FhirBundleStore fhirBundles = new FhirBundleStore();
+        private readonly UserStore users = UserStore.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Users.xml"));
+        private readonly UserManagement userManagement;
         private readonly BundleProcessor bundles;
 
         public SEI2ReportService()
         {
-            bundles = new BundleProcessor(schemas, PerformUserMgmt);
+            userManagement = new UserManagement(users);
+            bundles = new BundleProcessor(schemas, userManagement.Perform);
         }
 
         public ResponseContract SchemaReport(SEI2SchemaBaseMembersContract contract)
@@ -35,22 +40,22 @@ namespace SEI2ReportService
 
         public SEI2UserDetailsResponseContract UserGetDetails(SEI2UserDetailsRequestContract contract)
         {
-            throw new NotSupportedException("UserGetDetails is not yet answered by the stand-in.");
+            return users.GetDetails(contract);
         }
 
         public SEI2UserCreateResponseContract UserCreate(SEI2UserCreateRequestContract contract)
         {
-            throw new NotSupportedException("UserCreate is not yet answered by the stand-in.");
+            return users.Create(contract);
         }
 
         public SEI2DataContractResponseUserMgmt PerformUserMgmt(SEI2DataContractUserMgmt dataContract)
         {
-            return new SEI2DataContractResponseUserMgmt { errorCode = 1, errorMessage = "PerformUserMgmt is not yet supported by the stand-in." };
+            return userManagement.Perform(dataContract);
         }
 
         public SEI2BundleResponseContract SchemaReportFhirBundle(SEI2BundleRequestContract contract)
         {
-            throw new NotSupportedException("SchemaReportFhirBundle is not yet answered by the stand-in.");
+            return fhirBundles.Report(contract);
         }
 
         private static ResponseContract ToResponse(SchemaResult result)
