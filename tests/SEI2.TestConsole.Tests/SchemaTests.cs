@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -11,11 +10,11 @@ namespace SEI2.TestConsole.Tests
     [Collection("Service")]
     public class SchemaTests
     {
-        private static string ReportNew()
+        private static Guid ReportNew()
         {
             var output = Run(DataFile("report_bedplaces.xml", "report_bedplaces.xml"));
             Assert.Contains("Success: True", output);
-            return SchemaGuid(output);
+            return Guid.Parse(SchemaGuid(output));
         }
 
         [Fact]
@@ -26,19 +25,19 @@ namespace SEI2.TestConsole.Tests
             Assert.Contains("OPERATION: SchemaReport", output);
             Assert.Contains("(Digst-Logger) Information: Token", output);
             Assert.Contains("Success: True", output);
-            var schemaGuid = SchemaGuid(output);
-            Assert.NotEqual(Guid.Empty, Guid.Parse(schemaGuid));
+            var schemaGuid = Guid.Parse(SchemaGuid(output));
+            Assert.NotEqual(Guid.Empty, schemaGuid);
 
             var update = Run(DataFile("report_bedplaces.xml", "report_bedplaces_update.xml", schemaGuid));
 
             Assert.Contains("Success: True", update);
-            Assert.Equal(schemaGuid, SchemaGuid(update));
+            Assert.Equal(schemaGuid.ToString(), SchemaGuid(update));
         }
 
         [Fact]
         public void AReportWithAnUnknownGuidIsRefused()
         {
-            var output = Run(DataFile("report_bedplaces.xml", "report_bedplaces.xml", Guid.NewGuid().ToString()));
+            var output = Run(DataFile("report_bedplaces.xml", "report_bedplaces.xml", Guid.NewGuid()));
 
             Assert.Contains("Success: False", output);
             Assert.Contains("is stored", output);
@@ -47,10 +46,7 @@ namespace SEI2.TestConsole.Tests
         [Fact]
         public void AReportWhoseSorCodeFailsItsCheckDigitIsRefused()
         {
-            var file = DataFile("report_bedplaces.xml", "report_bedplaces.xml");
-            File.WriteAllText(file, File.ReadAllText(file).Replace("100051000016007", "100051000016008"));
-
-            var output = Run(file);
+            var output = Run(DataFile("report_bedplaces.xml", "report_bedplaces.xml", "100051000016007", "100051000016008"));
 
             Assert.Contains("Success: False", output);
             Assert.Contains("SOR code '100051000016008'", output);
@@ -73,7 +69,7 @@ namespace SEI2.TestConsole.Tests
         [Fact]
         public void ACancelOfAnUnknownGuidIsRefusedWithTheReason()
         {
-            var unknown = Guid.NewGuid().ToString();
+            var unknown = Guid.NewGuid();
 
             var output = Run(DataFile("cancel_bedplaces.xml", "cancel_bedplaces.xml", unknown));
 
@@ -85,10 +81,7 @@ namespace SEI2.TestConsole.Tests
         public void ACancelOfAnotherSchemaTypeIsRefused()
         {
             var schemaGuid = ReportNew();
-            var file = DataFile("cancel_bedplaces.xml", "cancel_bedplaces.xml", schemaGuid);
-            File.WriteAllText(file, File.ReadAllText(file).Replace("BedPlaces", "Abortion"));
-
-            var output = Run(file);
+            var output = Run(DataFile("cancel_bedplaces.xml", "cancel_bedplaces.xml", Guid.Empty.ToString(), schemaGuid.ToString(), "BedPlaces", "Abortion"));
 
             Assert.Contains("Success: False", output);
             Assert.Contains("is a BedPlaces schema, not Abortion", output);

@@ -43,18 +43,24 @@ namespace SEI2.TestConsole.Tests
             return Process.Start(startInfo);
         }
 
-        /// <summary>A copy of a file from Data/ under the name given, with its empty schema guid replaced.</summary>
-        public static string DataFile(string dataName, string fileName, string schemaGuid = null)
+        /// <summary>A copy of a file from Data/ under the name given, with each (old, new) pair of texts replaced.</summary>
+        public static string DataFile(string dataName, string fileName, params string[] replacements)
         {
             var text = File.ReadAllText(Path.Combine(BaseDirectory, "Data", dataName));
-            if (schemaGuid != null)
-                text = text.Replace(Guid.Empty.ToString(), schemaGuid);
+            for (var i = 0; i + 1 < replacements.Length; i += 2)
+                text = text.Replace(replacements[i], replacements[i + 1]);
 
             var directory = Path.Combine(Path.GetTempPath(), "sei2-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(directory);
             var path = Path.Combine(directory, fileName);
             File.WriteAllText(path, text);
             return path;
+        }
+
+        /// <summary>A copy of a file from Data/ whose empty schema guid is the one given.</summary>
+        public static string DataFile(string dataName, string fileName, Guid schemaGuid)
+        {
+            return DataFile(dataName, fileName, Guid.Empty.ToString(), schemaGuid.ToString());
         }
 
         public static string SchemaGuid(string output)

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -26,10 +25,7 @@ namespace SEI2.TestConsole.Tests
         [Fact]
         public void UserGetDetailsOfAnUnknownUserIsRefusedWithTheReason()
         {
-            var file = DataFile("usergetdetails_brg26.xml", "usergetdetails_unknown.xml");
-            File.WriteAllText(file, File.ReadAllText(file).Replace("BRG-000000026", "BRG-000000999"));
-
-            var output = Run(file);
+            var output = Run(DataFile("usergetdetails_brg26.xml", "usergetdetails_unknown.xml", "BRG-000000026", "BRG-000000999"));
 
             Assert.Contains("Success: False", output);
             Assert.Contains("No user has the SEI2 user id 'BRG-000000999'", output);
@@ -46,11 +42,8 @@ namespace SEI2.TestConsole.Tests
             Assert.NotEqual("BRG-000000026", userId);
             Assert.Matches(@"SEI2 id: [0-9a-f-]{36}", created);
 
-            var details = DataFile("usergetdetails_brg26.xml", "usergetdetails_new_user.xml");
-            File.WriteAllText(details, File.ReadAllText(details)
-                .Replace("<certificateId></certificateId>", "<certificateId>CVR:12345678-RID:4711</certificateId>")
-                .Replace("BRG-000000026", ""));
-            var found = Run(details);
+            var found = Run(DataFile("usergetdetails_brg26.xml", "usergetdetails_new_user.xml",
+                "<certificateId></certificateId>", "<certificateId>CVR:12345678-RID:4711</certificateId>", "BRG-000000026", ""));
             Assert.Contains("Username: New Reporter", found);
             Assert.Contains("SEI2 user id: " + userId, found);
 
@@ -84,10 +77,7 @@ namespace SEI2.TestConsole.Tests
         [Fact]
         public void UserMgmtOfAnUnknownGroupIsRefused()
         {
-            var file = DataFile("usermgmt_usergroup_get.xml", "usermgmt_usergroup_get.xml");
-            File.WriteAllText(file, File.ReadAllText(file).Replace("GRP-000014", "GRP-999999"));
-
-            var output = Run(file);
+            var output = Run(DataFile("usermgmt_usergroup_get.xml", "usermgmt_usergroup_get.xml", "GRP-000014", "GRP-999999"));
 
             Assert.Contains("Success: False", output);
             Assert.Contains("Error message: No user group has the id 'GRP-999999'", output);
@@ -111,10 +101,7 @@ namespace SEI2.TestConsole.Tests
         [Fact]
         public void AFhirBundleNotInTheFormatItNamesIsRefused()
         {
-            var file = DataFile("fhir_bundle_json.xml", "fhir_bundle_json.xml");
-            File.WriteAllText(file, File.ReadAllText(file).Replace("<Format>Json</Format>", "<Format>Xml</Format>"));
-
-            var output = Run(file);
+            var output = Run(DataFile("fhir_bundle_json.xml", "fhir_bundle_json.xml", "<Format>Json</Format>", "<Format>Xml</Format>"));
 
             Assert.Contains("Return bundle count: 1", output);
             Assert.Contains("\tBundle success: False", output);
