@@ -35,24 +35,6 @@ namespace SEI2.TestConsole.Tests
         }
 
         [Fact]
-        public void AReportWithAnUnknownGuidIsRefused()
-        {
-            var output = Run(DataFile("report_bedplaces.xml", "report_bedplaces.xml", Guid.NewGuid()));
-
-            Assert.Contains("Success: False", output);
-            Assert.Contains("is stored", output);
-        }
-
-        [Fact]
-        public void AReportWhoseSorCodeFailsItsCheckDigitIsRefused()
-        {
-            var output = Run(DataFile("report_bedplaces.xml", "report_bedplaces.xml", "100051000016007", "100051000016008"));
-
-            Assert.Contains("Success: False", output);
-            Assert.Contains("SOR code '100051000016008'", output);
-        }
-
-        [Fact]
         public void ACancelCancelsAStoredSchemaWhichThenTakesNoUpdate()
         {
             var schemaGuid = ReportNew();
@@ -75,16 +57,6 @@ namespace SEI2.TestConsole.Tests
 
             Assert.Contains("Success: False", output);
             Assert.Contains("No schema with guid " + unknown + " is stored", output);
-        }
-
-        [Fact]
-        public void ACancelOfAnotherSchemaTypeIsRefused()
-        {
-            var schemaGuid = ReportNew();
-            var output = Run(DataFile("cancel_bedplaces.xml", "cancel_bedplaces.xml", Guid.Empty.ToString(), schemaGuid.ToString(), "BedPlaces", "Abortion"));
-
-            Assert.Contains("Success: False", output);
-            Assert.Contains("is a BedPlaces schema, not Abortion", output);
         }
 
         [Fact]

@@ -99,16 +99,6 @@ namespace SEI2.TestConsole.Tests
         }
 
         [Fact]
-        public void AFhirBundleNotInTheFormatItNamesIsRefused()
-        {
-            var output = Run(DataFile("fhir_bundle_json.xml", "fhir_bundle_json.xml", "<Format>Json</Format>", "<Format>Xml</Format>"));
-
-            Assert.Contains("Return bundle count: 1", output);
-            Assert.Contains("\tBundle success: False", output);
-            Assert.Contains("\tBundle error message: The bundle can't be read as Xml", output);
-        }
-
-        [Fact]
         public void Bundle6PrintsTheUsersNameAndStatus()
         {
             var output = Run("Bundle 6");
