@@ -59,7 +59,7 @@ namespace SEI2ReportService
         {
             var unknownGroup = UnknownGroupOf(create.userGroups);
             if (unknownGroup != null)
-                return Refused<SEI2DataContractResponseUserMgmtUser>(UserStore.UnknownUserGroup, "No user group has the id '" + unknownGroup + "'");
+                return UnknownGroup<SEI2DataContractResponseUserMgmtUser>(unknownGroup);
 
             var user = store.AddUser(create.name, create.email, create.cpr, null, SEI2UserStatus.New);
             SetGroupsAndRoles(user, create.userGroups, create.userSecurityRoles);
@@ -74,7 +74,7 @@ namespace SEI2ReportService
 
             var unknownGroup = UnknownGroupOf(update.userGroups);
             if (unknownGroup != null)
-                return Refused<SEI2DataContractResponseUserMgmtUser>(UserStore.UnknownUserGroup, "No user group has the id '" + unknownGroup + "'");
+                return UnknownGroup<SEI2DataContractResponseUserMgmtUser>(unknownGroup);
 
             user.UserName = update.name ?? user.UserName;
             user.Email = update.email ?? user.Email;
@@ -118,7 +118,7 @@ namespace SEI2ReportService
         private SEI2DataContractResponseUserMgmt NewUsers(SEI2DataContractUserMgmtNewUsers newUsers)
         {
             if (store.FindGroup(newUsers.UserGroupId) == null)
-                return Refused<SEI2DataContractResponseUserMgmtNewUsers>(UserStore.UnknownUserGroup, "No user group has the id '" + newUsers.UserGroupId + "'");
+                return UnknownGroup<SEI2DataContractResponseUserMgmtNewUsers>(newUsers.UserGroupId);
 
             return new SEI2DataContractResponseUserMgmtNewUsers
             {
@@ -131,7 +131,7 @@ namespace SEI2ReportService
         private SEI2DataContractResponseUserMgmt RoleRequests(SEI2DataContractUserMgmtRoleRequests roleRequests)
         {
             if (store.FindGroup(roleRequests.UserGroupId) == null)
-                return Refused<SEI2DataContractResponseUserMgmtRoleRequests>(UserStore.UnknownUserGroup, "No user group has the id '" + roleRequests.UserGroupId + "'");
+                return UnknownGroup<SEI2DataContractResponseUserMgmtRoleRequests>(roleRequests.UserGroupId);
 
             return new SEI2DataContractResponseUserMgmtRoleRequests
             {
@@ -210,7 +210,7 @@ namespace SEI2ReportService
         private SEI2DataContractResponseUserMgmt GroupResponse(UserGroupRecord group, string userGroupId)
         {
             if (group == null)
-                return Refused<SEI2DataContractResponseUserMgmtUserGroup>(UserStore.UnknownUserGroup, "No user group has the id '" + userGroupId + "'");
+                return UnknownGroup<SEI2DataContractResponseUserMgmtUserGroup>(userGroupId);
 
             return new SEI2DataContractResponseUserMgmtUserGroup
             {
@@ -229,6 +229,11 @@ namespace SEI2ReportService
                     }).ToArray()
                 }
             };
+        }
+
+        private static T UnknownGroup<T>(string userGroupId) where T : SEI2DataContractResponseUserMgmt, new()
+        {
+            return Refused<T>(UserStore.UnknownUserGroup, "No user group has the id '" + userGroupId + "'");
         }
 
         private static T Refused<T>(int errorCode, string errorMessage) where T : SEI2DataContractResponseUserMgmt, new()
