@@ -21,6 +21,15 @@ namespace SEI2.TestConsole.Tests
         }
 
         [Fact]
+        public void ABundleThatFindsNoServiceIsAnErrorAndTheConsoleGoesOn()
+        {
+            var output = TestConsoleRunner.Run("Bundle 1", "/no/such/report_file.xml");
+
+            Assert.Contains("Unexpected error: ", output);
+            Assert.Contains("File does not exist.", output);
+        }
+
+        [Fact]
         public void AnUnknownBundleExampleIsSaidSo()
         {
             Assert.Contains("Unknown example: Bundle 9", TestConsoleRunner.Run("Bundle 9"));

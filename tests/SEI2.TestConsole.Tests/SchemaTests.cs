@@ -96,6 +96,7 @@ namespace SEI2.TestConsole.Tests
         {
             var output = Run("Bundle 4");
 
+            Assert.Contains("Enforced import order: True", output);
             Assert.Contains("Entries processed: 3/4", output);
             Assert.Contains("Entries with error: 1", output);
             Assert.Contains("SOR code '777777777777777'", output);

@@ -36,7 +36,16 @@ namespace SEI2.TestConsole
                     return;
                 }
                 else if (readLine.ToLower().StartsWith("bundle"))
-                    BundleExample.Call(readLine);
+                {
+                    try
+                    {
+                        BundleExample.Call(readLine);
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine("Unexpected error: " + e.Message);
+                    }
+                }
                 else if (File.Exists(readLine))
                     Submit(readLine);
                 else

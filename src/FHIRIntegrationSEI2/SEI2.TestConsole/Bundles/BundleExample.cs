@@ -104,7 +104,7 @@ namespace SEI2.TestConsole.Bundles
             entries.Add(CreateEntry(dc.ReportDataContract(), 3));
             entries.Add(CreateEntry(dc.ReportDataContract(), 4));
 
-            BundleSender.Process(entries);
+            BundleSender.Process(entries, true);
         }
 
         /// <summary>
