@@ -146,17 +146,17 @@ namespace SEI2.TestConsole
             if (value == null)
                 return null;
 
-            using (MemoryStream stream1 = new MemoryStream())
+            using (MemoryStream memoryStream = new MemoryStream())
             {
-                using (StreamWriter stream2 = new StreamWriter(stream1, System.Text.Encoding.UTF8))
+                using (StreamWriter writer = new StreamWriter(memoryStream, System.Text.Encoding.UTF8))
                 {
-                    stream2.Write(value);
-                    stream2.Flush();
-                    stream1.Seek(0, SeekOrigin.Begin);
+                    writer.Write(value);
+                    writer.Flush();
+                    memoryStream.Seek(0, SeekOrigin.Begin);
 
                     DataContractSerializer ser = new DataContractSerializer(typeof(T));
 
-                    return ser.ReadObject(stream1) as T;
+                    return ser.ReadObject(memoryStream) as T;
                 }
             }       
         }

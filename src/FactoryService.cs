@@ -10,11 +10,9 @@ namespace SEI2.TestConsole
     {
         public static Action<ISEI2Report, object> CreateServiceActionOrException(string filePath)
         {
-            Action<ISEI2Report, object> result = null;
-
             var fileName = Path.GetFileNameWithoutExtension(filePath).ToLower();
             
-            result = CreateFromFileName(fileName);
+            var result = CreateFromFileName(fileName);
 
             if (result == null)
             {

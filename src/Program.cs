@@ -13,7 +13,7 @@ namespace SEI2.TestConsole
     {
         static void Main(string[] args)
         {
-            // Need to use encoding 1252 (windows) instead of UTF8 to preserve letters like Ã, Æ and Ø.
+            // Need to use encoding 1252 (windows) instead of UTF8 to preserve letters like Å, Æ and Ø.
             System.Text.Encoding encoding = System.Text.Encoding.GetEncoding("windows-1252");
             Console.InputEncoding = encoding;
             Console.OutputEncoding = encoding;

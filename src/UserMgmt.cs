@@ -34,7 +34,7 @@ namespace SEI2.TestConsole
         static Type GetTypeFromXML(XmlNode bodyNode)
         {
             return typeof(SEI2.TestConsole.SEI2ReportProxy.XppObjectBase).Assembly.GetTypes()
-                .Where(type => type.Name == bodyNode.LocalName).Select(item => item).First();
+                .Where(type => type.Name == bodyNode.LocalName).First();
         }
 
         public static Action<ISEI2Report, object> CreateServiceCall()

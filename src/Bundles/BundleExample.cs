@@ -158,14 +158,13 @@ namespace SEI2.TestConsole.Bundles
 
         private SEI2DataContractBundleEntry CreateEntry(string serializedDataContract, int importOrder, string action = "SchemaReport")
         {
-            var entry = new SEI2DataContractBundleEntry()
+            return new SEI2DataContractBundleEntry()
             {
                 action = action,
                 importOrder = importOrder,
                 dataContract = serializedDataContract,
                 entryId = Guid.NewGuid().ToString()
             };
-            return entry;
         }
 
         private void LogExampleStart(string description, [CallerMemberName] string callerName = "")
